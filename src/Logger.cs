@@ -1,0 +1,32 @@
+using System;
+using System.IO;
+using System.Reflection;
+
+namespace ScoutingApp
+{
+    public class Logger
+    {
+        /// <summary>
+        /// The file name is fixed when the Logger is built; "tt" adds AM/PM, which keeps 12-hour
+        /// times distinct.
+        /// </summary>
+        readonly string _path = Path.Combine(Environment.CurrentDirectory, DateTime.Now.ToString("MM-dd-yyyy_hh-mm-ss-tt") + ".txt");
+
+        /// <summary>
+        /// async void, so callers cannot await completion or catch write errors.
+        /// </summary>
+        public async void Log(string message)
+        {
+            DateTime currentTime = DateTime.Now;
+            string messageToLog = $"{currentTime} {Assembly.GetCallingAssembly().FullName} {message}";
+
+            // GetBytes writes UTF-16 with no byte-order mark.
+            byte[] encodedText = System.Text.Encoding.Unicode.GetBytes($"{messageToLog}\n");
+
+            using (FileStream fs = new FileStream(_path, FileMode.Append))
+            {
+                await fs.WriteAsync(encodedText, 0, encodedText.Length);
+            }
+        }
+    }
+}
