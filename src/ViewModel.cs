@@ -1,0 +1,6 @@
+namespace ScoutingApp
+{
+    public class ViewModel
+    {
+    }
+}
