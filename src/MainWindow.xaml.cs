@@ -14,5 +14,10 @@ namespace ScoutingApp
             // Settings.
             DataContext = new ViewModel();
         }
+
+        private void SettingsButton_Click(object sender, RoutedEventArgs e)
+        {
+            new Settings().ShowDialog();
+        }
     }
 }
