@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using System.Threading;
 
 namespace ScoutingApp
 {
@@ -11,6 +12,7 @@ namespace ScoutingApp
         /// times distinct.
         /// </summary>
         readonly string _path = Path.Combine(Environment.CurrentDirectory, DateTime.Now.ToString("MM-dd-yyyy_hh-mm-ss-tt") + ".txt");
+        readonly SemaphoreSlim _writeLock = new SemaphoreSlim(1, 1);
 
         /// <summary>
         /// async void, so callers cannot await completion or catch write errors.
@@ -23,9 +25,17 @@ namespace ScoutingApp
             // GetBytes writes UTF-16 with no byte-order mark.
             byte[] encodedText = System.Text.Encoding.Unicode.GetBytes($"{messageToLog}\n");
 
-            using (FileStream fs = new FileStream(_path, FileMode.Append))
+            await _writeLock.WaitAsync();
+            try
             {
-                await fs.WriteAsync(encodedText, 0, encodedText.Length);
+                using (FileStream fs = new FileStream(_path, FileMode.Append))
+                {
+                    await fs.WriteAsync(encodedText, 0, encodedText.Length);
+                }
+            }
+            finally
+            {
+                _writeLock.Release();
             }
         }
     }
