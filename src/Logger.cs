@@ -19,8 +19,7 @@ namespace ScoutingApp
         /// </summary>
         public async void Log(string message)
         {
-            DateTime currentTime = DateTime.Now;
-            string messageToLog = $"{currentTime} {Assembly.GetCallingAssembly().FullName} {message}";
+            string messageToLog = $"{DateTime.Now} {Assembly.GetCallingAssembly().FullName} {message}";
 
             // GetBytes writes UTF-16 with no byte-order mark.
             byte[] encodedText = System.Text.Encoding.Unicode.GetBytes($"{messageToLog}\n");
